@@ -1,0 +1,7 @@
+#:project src
+// The game's part.
+GoogleMobileAdsScript.CreateBanner();
+GoogleMobileAdsScript.ShowBanner();
+GoogleMobileAdsScript.RequestInterstitial();
+System.Console.WriteLine("ShowInterstitial: " + GoogleMobileAdsScript.ShowInterstitial());
+GoogleMobileAdsScript.HideBanner();
