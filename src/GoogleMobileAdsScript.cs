@@ -50,6 +50,9 @@ public class GoogleMobileAdsScript : MonoBehaviour {
 	public static void RequestInterstitial()
 	{
 		string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+		if(interstitial!=null){
+			interstitial.Destroy();
+		}
 		interstitial = new InterstitialAd(adUnitId);
 		interstitial.LoadAd(createAdRequest());
 	}
@@ -59,7 +62,7 @@ public class GoogleMobileAdsScript : MonoBehaviour {
 	private static AdRequest createAdRequest(){
 		return new AdRequest.Builder()
 			.AddTestDevice("SIMULATOR")
-			.AddKeyword("game,candy,onet,pikachu,candy connect")
+			.AddKeyword("game").AddKeyword("candy").AddKeyword("onet").AddKeyword("pikachu").AddKeyword("candy connect")
 			.SetGender(GoogleMobileAds.Api.Gender.Male)
 			.SetBirthday(new DateTime(1984, 10, 2))
 				.TagForChildDirectedTreatment(false)

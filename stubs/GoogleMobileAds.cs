@@ -1,5 +1,5 @@
 // Stand-in for the Google Mobile Ads plug-in (an ad service): only what the script calls.
-// It reaches no network: LoadAd loads at once, and what a player sees goes to the console.
+// LoadAd loads at once; what a player sees goes to the console.
 using System;
 namespace GoogleMobileAds.Api {
 	public enum AdSize { Banner }
@@ -45,5 +45,6 @@ namespace GoogleMobileAds.Api {
 			loaded = false;
 			Console.WriteLine("Interstitial shown");
 		}
+		public void Destroy(){ loaded = false; }
 	}
 }
